@@ -1,0 +1,35 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class Enemy : MonoBehaviour
+{
+    public GameObject[] prefabs;
+    public PlayerMove PM;
+    int i = 1;
+
+    void Update()
+    {
+        // The counter makes this start the spawn chain only once.
+        if (PM.isGame && i == 1)
+        {
+            StartCoroutine(SpawnEnemy());
+            i++;
+        }
+    }
+    void Repeat()
+    {
+        StartCoroutine(SpawnEnemy());   
+    }
+    IEnumerator SpawnEnemy()
+    {
+        yield return new WaitForSeconds(1.5f);
+        // Random.Range with ints excludes the max, so only the first two prefabs are picked.
+        GameObject clonePrefabs = Instantiate(prefabs[UnityEngine.Random.Range(0,2)], new Vector2(-8, UnityEngine.Random.Range(-1.2f,1.2f)), Quaternion.identity);
+        // Starting the next spawn before the wait keeps one enemy per 1.5 seconds.
+        Repeat();
+        yield return new WaitForSeconds(5);
+        Destroy(clonePrefabs);
+    }
+}
