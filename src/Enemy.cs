@@ -26,10 +26,10 @@ public class Enemy : MonoBehaviour
     {
         yield return new WaitForSeconds(1.5f);
         // Random.Range with ints excludes the max, so only the first two prefabs are picked.
-        GameObject clonePrefabs = Instantiate(prefabs[UnityEngine.Random.Range(0,2)], new Vector2(-8, UnityEngine.Random.Range(-1.2f,1.2f)), Quaternion.identity);
+        GameObject clone = Instantiate(prefabs[UnityEngine.Random.Range(0,2)], new Vector2(-8, UnityEngine.Random.Range(-1.2f,1.2f)), Quaternion.identity);
         // Starting the next spawn before the wait keeps one enemy per 1.5 seconds.
         Repeat();
         yield return new WaitForSeconds(5);
-        Destroy(clonePrefabs);
+        Destroy(clone);
     }
 }
