@@ -7,15 +7,15 @@ public class Enemy : MonoBehaviour
 {
     public GameObject[] prefabs;
     public PlayerMove PM;
-    int i = 1;
+    int spawnStage = 1;
 
     void Update()
     {
         // The counter makes this start the spawn chain only once.
-        if (PM.isGame && i == 1)
+        if (PM.isGame && spawnStage == 1)
         {
             StartCoroutine(SpawnEnemy());
-            i++;
+            spawnStage++;
         }
     }
     void Repeat()
